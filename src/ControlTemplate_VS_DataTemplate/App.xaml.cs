@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ControlTemplateVsDataTemplate
+{
+    public partial class App : Application
+    {
+    }
+}
