@@ -17,7 +17,7 @@ namespace ControlTemplateVsDataTemplate
             {
                 lists.Add(new ListItem() {
                     Name = "Name" + i,
-                    Command = new MyCommand(Class1Commad),
+                    Command = new MyCommand(Class1Command),
                     CommandParam = "Class1 Command" + i
                 });
             }
@@ -25,7 +25,7 @@ namespace ControlTemplateVsDataTemplate
             Items = lists;
         }
 
-        public void Class1Commad(object param)
+        public void Class1Command(object param)
         {
             MessageBox.Show(param.ToString());
         }
